@@ -1,0 +1,5 @@
+namespace MvcAjax.Views.Home {
+    
+    public partial class About : System.Web.Mvc.ViewPage {
+    }
+}

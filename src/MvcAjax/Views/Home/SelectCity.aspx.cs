@@ -1,0 +1,5 @@
+namespace MvcAjax.Views.Home {
+    
+    public partial class SelectCity : System.Web.Mvc.ViewPage<Models.Cities> {
+    }
+}
