@@ -8,20 +8,20 @@ namespace MvcAjax.Controllers
 {
     public class HomeController : Controller
     {
-        public void Index()
+        public ActionResult Index()
         {
-            RenderView("Index", new StaticData());
+            return View("Index", new StaticData());
         }
 
-        public void About()
+        public ActionResult About()
         {
-            RenderView("About");
+            return View("About");
         }
 
-        public void UpdateCities(string code)
+        public ActionResult UpdateCities(string code)
         {
             Cities returnModel = new Cities(code);
-            RenderView("SelectCity", returnModel);
+            return View("SelectCity", returnModel);
         }
     }
 }
