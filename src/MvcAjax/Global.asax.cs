@@ -15,17 +15,17 @@ namespace MvcAjax
                         new MvcRouteHandler()));
             
             routes.Add(new Route
-                ("{controller}/{action}/{id}",
-                 new MvcRouteHandler())
-            {
-                Defaults = new RouteValueDictionary(new { action = "Index", id = "" })
-            });
-
-            routes.Add(new Route
                 ("Default.aspx",
                  new MvcRouteHandler())
             {
                 Defaults = new RouteValueDictionary(new { controller = "Home", action = "Index", id = "" })
+            });
+
+            routes.Add(new Route
+                ("{controller}/{action}/{id}",
+                 new MvcRouteHandler())
+            {
+                Defaults = new RouteValueDictionary(new { action = "Index", id = "" })
             });
         }
         
