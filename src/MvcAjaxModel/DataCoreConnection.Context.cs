@@ -1,10 +1,16 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("MvcAjaxModel", "FK_City_Country", "Country", RelationshipMultiplicity.ZeroOrOne, typeof(MvcAjaxModel.Country), "City", RelationshipMultiplicity.Many, typeof(MvcAjaxModel.City))]
+
 namespace MvcAjaxModel
 {
 
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
