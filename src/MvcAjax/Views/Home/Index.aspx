@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Views/shared/Site.master" Inherits="MvcAjax.Views.Home.Index" %>
+<%@ Page Language="C#" MasterPageFile="~/Views/Shared/Site.master" Inherits="MvcAjax.Views.Home.Index" %>
 <asp:Content ContentPlaceHolderID="MainContentPlaceHolder" runat="server">
     <h2>Countries</h2>
     <select size="10" onchange="updateCities(this.value)">
