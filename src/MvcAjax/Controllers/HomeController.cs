@@ -20,8 +20,7 @@ namespace MvcAjax.Controllers
 
         public ActionResult UpdateCities(string code)
         {
-            Cities returnModel = new Cities(code);
-            return View("SelectCity", returnModel);
+            return View("SelectCity", new Cities(code));
         }
     }
 }
