@@ -19,7 +19,7 @@ namespace Models
             List<MvcAjaxModel.Country> returnEntities = null;
             using (MvcAjaxModel.DataCoreConnection context = new MvcAjaxModel.DataCoreConnection())
             {
-                returnEntities = context.Country.Select(c => c).ToList();
+                returnEntities = context.Country.ToList();
             }
             return returnEntities;
         }
